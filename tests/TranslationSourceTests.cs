@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Globalization;
 using Xunit;
 
@@ -12,6 +13,24 @@ namespace NorvoLor.Tests
             Assert.Equal ("Hallo", TranslationSource.Instance["Hello"]);
             CultureInfo.CurrentUICulture = new CultureInfo ("en");
             Assert.Equal ("Hello", TranslationSource.Instance["Hello"]);
+        }
+
+        [Fact]
+        public void ReloadLanguageResourcesTellsSubscribedHandlersThatAllPropertiesChanged()
+        {
+            var plugin = new MainPlugin();
+            plugin.ReloadLanguageResources();
+            Assert.False (TranslationSource.Instance.PropertyChangedBound);
+
+            string changed = null;
+            PropertyChangedEventHandler handler = (sender, e) => changed = e.PropertyName;
+            TranslationSource.Instance.PropertyChanged += handler;
+            Assert.True (TranslationSource.Instance.PropertyChangedBound);
+            plugin.ReloadLanguageResources();
+            Assert.Equal (string.Empty, changed);
+
+            TranslationSource.Instance.PropertyChanged -= handler;
+            Assert.False (TranslationSource.Instance.PropertyChangedBound);
         }
     }
 }
